@@ -135,14 +135,17 @@ namespace Robotics.Proxy
         }
         
         /// <summary>
-        /// Returns this same instance, filled in. When the presence byte is 0 the name is left
-        /// untouched, so a reused object keeps its previous name instead of becoming null.
+        /// Returns this same instance, filled in. When the presence byte is 0 the name is null.
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
             if (reader.ReadByte() != 0)
             {
                 this._UserDeviceName = reader.ReadString();
+            }
+            else
+            {
+                this._UserDeviceName = null;
             }
             _Temperature = reader.ReadSingle();
             _RelativeHumidity = reader.ReadSingle();

@@ -959,14 +959,18 @@ namespace Robotics.Proxy
         }
         
         /// <summary>
-        /// When the presence byte is 0 the string read is skipped and the flag comes next; the
-        /// existing name on this instance is not cleared.
+        /// When the presence byte is 0 the string read is skipped, the name is null and the flag
+        /// comes next.
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
             if (reader.ReadByte() != 0)
             {
                 this._UserDeviceName = reader.ReadString();
+            }
+            else
+            {
+                this._UserDeviceName = null;
             }
             _VolatileMem = reader.ReadBoolean();
             return this;
@@ -1113,6 +1117,10 @@ namespace Robotics.Proxy
             {
                 this._UserDeviceName = reader.ReadString();
             }
+            else
+            {
+                this._UserDeviceName = null;
+            }
             return this;
         }
         
@@ -1225,8 +1233,8 @@ namespace Robotics.Proxy
         }
         
         /// <summary>
-        /// Fields are read in the same order they are written; a null name leaves the current
-        /// UserChannelName as it was.
+        /// Fields are read in the same order they are written; a 0 presence byte reads back as a
+        /// null UserChannelName.
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
@@ -1234,6 +1242,10 @@ namespace Robotics.Proxy
             if (reader.ReadByte() != 0)
             {
                 this._UserChannelName = reader.ReadString();
+            }
+            else
+            {
+                this._UserChannelName = null;
             }
             _VolatileMem = reader.ReadBoolean();
             return this;

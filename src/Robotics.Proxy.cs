@@ -91,11 +91,11 @@ namespace Robotics.Proxy
         /// <param name="reader"></param>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            // Any nonzero flag byte means a string follows; on a 0 flag the field is left as it
-            // was, so deserializing into a reused instance keeps its old name instead of resetting
-            // it to null.
+            // Any nonzero flag byte means a string follows; a 0 flag means the name was null.
             if (reader.ReadByte() != 0)
                 this._UserChannelName  = reader.ReadString();
+            else
+                this._UserChannelName = null;
             return this;
         }
 

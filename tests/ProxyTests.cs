@@ -249,7 +249,7 @@ namespace Robotics.Proxy.Tests
         #region Rules of the wire form
 
         [Fact]
-        public void NameFields_KeepNullEmptyAndEarlierNamesApart()
+        public void NameFields_KeepNullAndEmptyApart_AndNullClearsAnEarlierName()
         {
             Assert.Single(Bytes(new GetUserDeviceNameResponse()));
             byte[] channel = Bytes(new SetUserChannelNameQuery { Channel = 2, VolatileMem = true });
@@ -263,8 +263,12 @@ namespace Robotics.Proxy.Tests
 
             Oak_RHState reused = new Oak_RHState { UserDeviceName = "Attic" };
             reused.Deserialize(Reader(Bytes(new Oak_RHState { Temperature = 30.5f })));
-            Assert.Equal("Attic", reused.UserDeviceName);
+            Assert.Null(reused.UserDeviceName);
             Assert.Equal(30.5f, reused.Temperature);
+
+            GetUserChannelNameResponse reply = new GetUserChannelNameResponse { UserChannelName = "Probe" };
+            reply.Deserialize(Reader(Bytes(new GetUserChannelNameResponse())));
+            Assert.Null(reply.UserChannelName);
         }
 
         [Fact]
