@@ -61,9 +61,9 @@ namespace Robotics.Proxy
         {
             // Clone relies on CopyTo to fill every field, so a field added to the class must also
             // be added to CopyTo or clones will silently lose it.
-            Robotics.Proxy.GetUserChannelNameResponse foo = new Robotics.Proxy.GetUserChannelNameResponse();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetUserChannelNameResponse cloneObject = new Robotics.Proxy.GetUserChannelNameResponse();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -169,9 +169,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.SetSensorStatusQuery foo = new Robotics.Proxy.SetSensorStatusQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.SetSensorStatusQuery cloneObject = new Robotics.Proxy.SetSensorStatusQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -256,9 +256,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetSensorStatusQuery foo = new Robotics.Proxy.GetSensorStatusQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetSensorStatusQuery cloneObject = new Robotics.Proxy.GetSensorStatusQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -340,9 +340,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetSensorStatusResponse foo = new Robotics.Proxy.GetSensorStatusResponse();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetSensorStatusResponse cloneObject = new Robotics.Proxy.GetSensorStatusResponse();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -433,9 +433,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.SetRegisterValueQuery foo = new Robotics.Proxy.SetRegisterValueQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.SetRegisterValueQuery cloneObject = new Robotics.Proxy.SetRegisterValueQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -517,9 +517,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetRegisterValueQuery foo = new Robotics.Proxy.GetRegisterValueQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetRegisterValueQuery cloneObject = new Robotics.Proxy.GetRegisterValueQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -599,9 +599,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetRegisterValueResponse foo = new Robotics.Proxy.GetRegisterValueResponse();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetRegisterValueResponse cloneObject = new Robotics.Proxy.GetRegisterValueResponse();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -691,9 +691,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.SetSensitivityQuery foo = new Robotics.Proxy.SetSensitivityQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.SetSensitivityQuery cloneObject = new Robotics.Proxy.SetSensitivityQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -772,9 +772,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetSensitivityQuery foo = new Robotics.Proxy.GetSensitivityQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetSensitivityQuery cloneObject = new Robotics.Proxy.GetSensitivityQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -854,9 +854,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetSensitivityResponse foo = new Robotics.Proxy.GetSensitivityResponse();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetSensitivityResponse cloneObject = new Robotics.Proxy.GetSensitivityResponse();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -921,9 +921,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.ResetToFactoryDefaultsQuery foo = new Robotics.Proxy.ResetToFactoryDefaultsQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.ResetToFactoryDefaultsQuery cloneObject = new Robotics.Proxy.ResetToFactoryDefaultsQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1013,9 +1013,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.SetReadModeQuery foo = new Robotics.Proxy.SetReadModeQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.SetReadModeQuery cloneObject = new Robotics.Proxy.SetReadModeQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1094,9 +1094,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetReadModeQuery foo = new Robotics.Proxy.GetReadModeQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetReadModeQuery cloneObject = new Robotics.Proxy.GetReadModeQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1176,9 +1176,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetReadModeResponse foo = new Robotics.Proxy.GetReadModeResponse();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetReadModeResponse cloneObject = new Robotics.Proxy.GetReadModeResponse();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1270,9 +1270,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.SetOTPUserRegisterQuery foo = new Robotics.Proxy.SetOTPUserRegisterQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.SetOTPUserRegisterQuery cloneObject = new Robotics.Proxy.SetOTPUserRegisterQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1355,9 +1355,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetOTPUserRegisterQuery foo = new Robotics.Proxy.GetOTPUserRegisterQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetOTPUserRegisterQuery cloneObject = new Robotics.Proxy.GetOTPUserRegisterQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1437,9 +1437,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetOTPUserRegisterResponse foo = new Robotics.Proxy.GetOTPUserRegisterResponse();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetOTPUserRegisterResponse cloneObject = new Robotics.Proxy.GetOTPUserRegisterResponse();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1530,9 +1530,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.SetOTPFactoryRegisterQuery foo = new Robotics.Proxy.SetOTPFactoryRegisterQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.SetOTPFactoryRegisterQuery cloneObject = new Robotics.Proxy.SetOTPFactoryRegisterQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1615,9 +1615,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetOTPFactoryRegisterQuery foo = new Robotics.Proxy.GetOTPFactoryRegisterQuery();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetOTPFactoryRegisterQuery cloneObject = new Robotics.Proxy.GetOTPFactoryRegisterQuery();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
@@ -1697,9 +1697,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            Robotics.Proxy.GetOTPFactoryRegisterResponse foo = new Robotics.Proxy.GetOTPFactoryRegisterResponse();
-            CopyTo(foo);
-            return foo;
+            Robotics.Proxy.GetOTPFactoryRegisterResponse cloneObject = new Robotics.Proxy.GetOTPFactoryRegisterResponse();
+            CopyTo(cloneObject);
+            return cloneObject;
         }
 
         /// <summary>
